@@ -73,8 +73,8 @@ namespace SelbeDor {
         }
 
         /// <summary>
-        /// Action for free gifts. It defines only a Collected label, because the shown code has no
-        /// displayed or skipped step for this offer.
+        /// Action for free gifts. It defines only a Collected label, because this offer has no
+        /// displayed or skipped step.
         /// </summary>
         public class FreeGift : CA.AnalyticsAction<FreeGift>
         {

@@ -132,10 +132,6 @@ namespace SelbeDor {
         public class InstalledAppsReporter : CA.AnalyticsAction<InstalledAppsReporter>
         {
 
-            /// <summary>
-            /// The label type FTL2 is used as it stands. Its LabelName comes from the base type
-            /// like every other label.
-            /// </summary>
             public class FTL2 : CA.AnalyticsLabel<FTL2>
             {
 
@@ -234,7 +230,7 @@ namespace SelbeDor {
 
             /// <summary>
             /// Label for when none of the listed games is reported. It is an ordinary label type,
-            /// and the shown code does not prevent it from being logged alongside the game labels.
+            /// and nothing here prevents it from being logged alongside the game labels.
             /// </summary>
             public class None : CA.AnalyticsLabel<None>
             {
